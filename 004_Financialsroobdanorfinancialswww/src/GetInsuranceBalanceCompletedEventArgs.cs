@@ -1,0 +1,25 @@
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace Financials.ro.obdanor.financials.www {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetInsuranceBalanceCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetInsuranceBalanceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public InsuranceBalance Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((InsuranceBalance)(this.results[0]));
+            }
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace Financials.ro.obdanor.financials.www {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class GetNetAssetValueCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        private object[] results;
+        
+        internal GetNetAssetValueCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public NetAssetInfo Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((NetAssetInfo)(this.results[0]));
+            }
+        }
+    }
+}
