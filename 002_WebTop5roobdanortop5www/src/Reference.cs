@@ -5,6 +5,30 @@ namespace WebTop5.ro.obdanor.top5.www {
     
     using System;
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="BSEWebServiceSoap", Namespace="http://www.obdanor.ro/")]
+    public partial class BSEWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public Header HeaderValue;
+        
+        /// <remarks/>
+        public BSEWebService() {
+            this.Url = global::WebTop5.Properties.Settings.Default.WebTop5_ro_obdanor_top5_www_BSE_x0020_Web_x0020_Service;
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("HeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.obdanor.ro/Level2", RequestNamespace="http://www.obdanor.ro/", ResponseNamespace="http://www.obdanor.ro/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TypeLevel2 Level2(string symbol, string market) {
+            object[] results = this.Invoke("Level2", new object[] {
+                        symbol,
+                        market});
+            return ((TypeLevel2)(results[0]));
+        }
+    }
+    
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

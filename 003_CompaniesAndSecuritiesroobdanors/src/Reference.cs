@@ -8,6 +8,96 @@ namespace CompaniesAndSecurities.ro.obdanor.securities.www {
     
     
     /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="CompaniesAndSecuritiesWebServiceSoap", Namespace="http://www.obdanor.ro")]
+    public partial class CompaniesAndSecuritiesWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        /// <remarks/>
+        public Header HeaderValue;
+        
+        /// <remarks/>
+        public CompaniesAndSecuritiesWebService() {
+            this.Url = global::CompaniesAndSecurities.Properties.Settings.Default.CompaniesAndSecurities_ro_obdanor_securities_www_CompaniesAndSecuritiesWebService;
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("HeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.obdanor.ro/ListSecurities", RequestNamespace="http://www.obdanor.ro", ResponseNamespace="http://www.obdanor.ro", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Security[] ListSecurities(string startSymbol, string endSymbol, ExchangeSegment segment) {
+            object[] results = this.Invoke("ListSecurities", new object[] {
+                        startSymbol,
+                        endSymbol,
+                        segment});
+            return ((Security[])(results[0]));
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obdanor.ro")]
+    public class Security {
+        
+        private string symbolField;
+        
+        private string nameField;
+        
+        private SecurityLocalization localizationField;
+        
+        /// <remarks/>
+        public string Symbol {
+            get {
+                return this.symbolField;
+            }
+            set {
+                this.symbolField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public SecurityLocalization Localization {
+            get {
+                return this.localizationField;
+            }
+            set {
+                this.localizationField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obdanor.ro")]
+    public enum ExchangeSegment {
+        
+        /// <remarks/>
+        BSE,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obdanor.ro")]
+    public enum Status {
+        
+        /// <remarks/>
+        Listed,
+    }
+    
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

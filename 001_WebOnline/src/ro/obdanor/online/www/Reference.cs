@@ -10,7 +10,7 @@ namespace WebOnline.ro.obdanor.online.www {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Web.Services.WebServiceBindingAttribute(Name="OnlineDataServiceSoap", Namespace="http://www.obdanor.ro/")]
-    public partial class OnlineDataService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+    public partial class BSEWebService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private System.Threading.SendOrPostCallback BestQuotesOperationCompleted;
         
@@ -35,8 +35,11 @@ namespace WebOnline.ro.obdanor.online.www {
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
-        public OnlineDataService() {
-            this.Url = global::WebOnline.Properties.Settings.Default.WebOnline_www_obdanor_ro_OnlineDataService;
+        public Header HeaderValue;
+        
+        /// <remarks/>
+        public BSEWebService() {
+            this.Url = global::WebOnline.Properties.Settings.Default.WebOnline_ro_obdanor_online_www_BSE_x0020_Web_x0020_Service;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
@@ -269,6 +272,7 @@ namespace WebOnline.ro.obdanor.online.www {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("HeaderValue")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.obdanor.ro/Level1", RequestNamespace="http://www.obdanor.ro/", ResponseNamespace="http://www.obdanor.ro/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public TypeLevel1 Level1(string symbol, string market) {
             object[] results = this.Invoke("Level1", new object[] {
@@ -388,6 +392,40 @@ namespace WebOnline.ro.obdanor.online.www {
                 return true;
             }
             return false;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.obdanor.ro/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.obdanor.ro/", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.225")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class Header : System.Web.Services.Protocols.SoapHeader {
+        
+        private string userField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        public string User {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
         }
     }
     
