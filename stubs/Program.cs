@@ -32,8 +32,8 @@ namespace ExchangeStandIn
         // Each call by its service path and operation.
         static readonly Dictionary<string, Func<XmlElement, object>> Operations = new Dictionary<string, Func<XmlElement, object>>
         {
-            { "/OBDANOROnline/intraday.asmx Level1", call => Quote(Records<TypeLevel1>("Level1.xml").Where(q => q.Symbolcode == Arg(call, "symbol") && q.Marketcode == Arg(call, "market")), call) },
-            { "/BVBWS/intraday.asmx Level2", call => Quote(Records<TypeLevel2>("Level2.xml").Where(q => q.Symbolcode == Arg(call, "symbol") && q.Marketcode == Arg(call, "market")), call) },
+            { "/OBDANOROnline/intraday.asmx Level1", call => Quote<TypeLevel1>("Level1.xml", call, q => q.Symbolcode, q => q.Marketcode) },
+            { "/BVBWS/intraday.asmx Level2", call => Quote<TypeLevel2>("Level2.xml", call, q => q.Symbolcode, q => q.Marketcode) },
             { "/OBDANORFinancialsWS/CompaniesAndSecurities.asmx ListSecurities", call => Records<Security>("Securities.xml")
                 .Where(s => string.CompareOrdinal(s.Symbol, Arg(call, "startSymbol")) >= 0 && string.CompareOrdinal(s.Symbol, Arg(call, "endSymbol")) <= 0
                     && s.Localization.Segment == Parse<ExchangeSegment>(call, "segment")).ToArray() },
@@ -126,11 +126,14 @@ namespace ExchangeStandIn
             return (T)Enum.Parse(typeof(T), Arg(call, name));
         }
 
-        static T Quote<T>(IEnumerable<T> found, XmlElement call) where T : class
+        /// <summary>The record in data/file of the call's symbol and market.</summary>
+        static T Quote<T>(string file, XmlElement call, Func<T, string> symbolOf, Func<T, string> marketOf) where T : class
         {
-            T quote = found.FirstOrDefault();
+            string symbol = Arg(call, "symbol");
+            string market = Arg(call, "market");
+            T quote = Records<T>(file).FirstOrDefault(q => symbolOf(q) == symbol && marketOf(q) == market);
             if (quote == null)
-                throw new ArgumentException("No quote for symbol " + Arg(call, "symbol") + " on market " + Arg(call, "market") + ".");
+                throw new ArgumentException("No quote for symbol " + symbol + " on market " + market + ".");
             return quote;
         }
     }
