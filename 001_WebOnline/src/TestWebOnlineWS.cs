@@ -44,23 +44,21 @@ namespace WebOnline
         }
 
         /// <summary>
-        /// Accepts the connection only if some element of the chain has exactly this subject and
-        /// public key; the usual policy errors are not consulted, so a matching certificate passes
-        /// even with name or chain errors.
+        /// Accepts the connection only if the certificate the server presents has exactly this
+        /// subject and public key; the usual policy errors are not consulted, so a matching
+        /// certificate passes even with name or chain errors.
         /// </summary>
         private static bool IsValid(object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
             // The callback is global through ServicePointManager, so every HTTPS request in this
-            // process must present this certificate somewhere in its chain.
-            foreach (X509ChainElement element in chain.ChainElements)
-            {
-                if (element.Certificate.Subject == "CN=www.obdanor.ro, OU=Sediul Central, O=Bursa de Valori Bucuresti S.A., L=Bucuresti, S=Bucuresti, C=RO"
-                    && element.Certificate.GetPublicKeyString() == "3082010A028201010089963DE7FE0ABF12FAA350F7E19A3951A1C6B2CDFCB68B3AFD62E53CBEC3F6229C80BE3FA145A2EB37FB360852B8CC659567CD04AEB8646EB11AAD80A169059FCA53E18F80A1DEC2BBAC322ACE12B0DFE4544956522FAF2E296F0CC46628CF84C12DF91EC6E211B9FE26A902FFDFB1AE2187D23C9EE3186B0422714B307D6755A302695335FD3A106B687CEC999063F190B09DD4B8EFC201222B8975CE39B280EEABDA38D05DB1DE234BF10679184FFB610E612579D3FFC7715E5D4F1F49CF6F05EA07F71DBC82BBDFE5DF408A317915F5DAC6E4874311BCDECDE76E6A7D9963B51EA34F2DA991F31FAD8AC981D1969BF1AAB989B0F9FE7BB87A664E440C5FFF0203010001"
-                    )
-                    return true;
-            }
-            // An empty chain, or one without the matching certificate, is rejected and the call
-            // fails.
+            // process must present this certificate itself.
+            if (certificate == null)
+                return false;
+            if (certificate.Subject == "CN=www.obdanor.ro, OU=Sediul Central, O=Bursa de Valori Bucuresti S.A., L=Bucuresti, S=Bucuresti, C=RO"
+                && certificate.GetPublicKeyString() == "3082010A028201010089963DE7FE0ABF12FAA350F7E19A3951A1C6B2CDFCB68B3AFD62E53CBEC3F6229C80BE3FA145A2EB37FB360852B8CC659567CD04AEB8646EB11AAD80A169059FCA53E18F80A1DEC2BBAC322ACE12B0DFE4544956522FAF2E296F0CC46628CF84C12DF91EC6E211B9FE26A902FFDFB1AE2187D23C9EE3186B0422714B307D6755A302695335FD3A106B687CEC999063F190B09DD4B8EFC201222B8975CE39B280EEABDA38D05DB1DE234BF10679184FFB610E612579D3FFC7715E5D4F1F49CF6F05EA07F71DBC82BBDFE5DF408A317915F5DAC6E4874311BCDECDE76E6A7D9963B51EA34F2DA991F31FAD8AC981D1969BF1AAB989B0F9FE7BB87A664E440C5FFF0203010001"
+                )
+                return true;
+            // No certificate, or another one, is rejected and the call fails.
             return false;
         }
     }
