@@ -10,18 +10,18 @@ namespace WebOnline
     {
         static void Main(string[] args)
         {
-            // 'Trust only the known server certificate
+            // Trust only the known server certificate
             ServicePointManager.ServerCertificateValidationCallback += new RemoteCertificateValidationCallback(IsValid);
-            // 'Test Level1
-            TestLeve1("SIF1", "REGS");
+            // Test Level1
+            TestLevel1("SIF1", "REGS");
             Console.Read();
         }
 
-        static void TestLeve1(string symbol, string market)
+        static void TestLevel1(string symbol, string market)
         {
             BSEWebService webSrv = new BSEWebService();
             Header webSrvHeader = new Header();
-            // 'Assign User name and password
+            // Assign User name and password
             webSrvHeader.User = "user";
             webSrvHeader.Password = "password";
             // The header must be attached before calling Level1 so the credentials travel with the

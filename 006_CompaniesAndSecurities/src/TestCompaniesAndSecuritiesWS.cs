@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using CompaniesAndSecurities.ro.obdanor.securities.www;
-using System.Security.Cryptography;
 
 namespace CompaniesAndSecurities
 {
