@@ -8,10 +8,10 @@ namespace Tests
 {
     public class JobsTests : IClassFixture<StandIn>
     {
-        const string WebOnline = "001_WebOnline/src";
-        const string WebTop5 = "005_WebTop5/src";
-        const string CompaniesAndSecurities = "006_CompaniesAndSecurities/src";
-        const string Financials = "004_Financialsroobdanorfinancialswww/src/Financials";
+        const string WebOnline = "WebOnline";
+        const string WebTop5 = "WebTop5";
+        const string CompaniesAndSecurities = "CompaniesAndSecurities";
+        const string Financials = "Financials";
 
         [Fact]
         public void WebOnlinePrintsTheLevel1QuoteOfSif1OnRegs()
