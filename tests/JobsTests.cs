@@ -8,17 +8,12 @@ namespace Tests
 {
     public class JobsTests : IClassFixture<StandIn>
     {
-        const string WebOnline = "WebOnline";
-        const string WebTop5 = "WebTop5";
-        const string CompaniesAndSecurities = "CompaniesAndSecurities";
-        const string Financials = "Financials";
-
         [Fact]
         public void WebOnlinePrintsTheLevel1QuoteOfSif1OnRegs()
         {
             string expected = string.Format("Last trade date:{4}\tClose price:{0}\tValue:{1}\tVolume:{2}\tNo.trades:{3}",
                 2.585m, 871234.25m, 337036, 158, new DateTime(2026, 12, 11, 17, 44, 59));
-            Assert.Equal(new[] { expected }, StandIn.Run(StandIn.Exe(WebOnline, "WebOnline.exe")));
+            Assert.Equal(new[] { expected }, StandIn.Run(StandIn.Exe("WebOnline", "WebOnline.exe")));
         }
 
         [Fact]
@@ -31,7 +26,7 @@ namespace Tests
                 "Bid3 Price:2.570\tBid3 Vol:31000\t\tAsk3 Price:2.600\tAsk3 Vol:27000",
                 "Bid4 Price:2.565\tBid4 Vol:4000\t\tAsk4 Price:2.610\tAsk4 Vol:3300",
                 "Bid5 Price:2.560\tBid5 Vol:50000\t\tAsk5 Price:2.620\tAsk5 Vol:45000",
-            }, StandIn.Run(StandIn.Exe(WebTop5, "WebTop5.exe")));
+            }, StandIn.Run(StandIn.Exe("WebTop5", "WebTop5.exe")));
         }
 
         [Fact]
@@ -45,7 +40,7 @@ namespace Tests
                 "Type:Shares\tSymbol:BRD\tName:BRD Groupe Societe Generale",
                 "Type:Shares\tSymbol:SIF1\tName:SIF Banat-Crisana",
                 "Type:Shares\tSymbol:TLV\tName:Banca Transilvania",
-            }, StandIn.Run(StandIn.Exe(CompaniesAndSecurities, "CompaniesAndSecurities.exe")));
+            }, StandIn.Run(StandIn.Exe("CompaniesAndSecurities", "CompaniesAndSecurities.exe")));
         }
 
         [Fact]
@@ -56,7 +51,7 @@ namespace Tests
                 "Field Name:Cash\tField Description: Cash and balances with the central bank",
                 "Field Name:LoansToCustomers\tField Description: Loans and advances to customers",
                 "Field Name:NetProfit\tField Description: Net profit",
-            }, StandIn.Run(StandIn.Exe(Financials, "Financials.exe")).Where(line => line.StartsWith("Field Name:")));
+            }, StandIn.Run(StandIn.Exe("Financials", "Financials.exe")).Where(line => line.StartsWith("Field Name:")));
         }
 
         [Fact]
@@ -68,7 +63,7 @@ namespace Tests
                 "Symbol:BRD\tBalanceType:Bank\tReportType:Annual",
                 "Symbol:SIF1\tBalanceType:Company\tReportType:Annual",
                 "Symbol:TLV\tBalanceType:Bank\tReportType:Annual",
-            }, StandIn.Run(StandIn.Exe(Financials, "Financials.exe")).Where(line => line.StartsWith("Symbol:")));
+            }, StandIn.Run(StandIn.Exe("Financials", "Financials.exe")).Where(line => line.StartsWith("Symbol:")));
         }
 
         [Fact]
@@ -77,10 +72,10 @@ namespace Tests
             // Each program is pointed at a path where the stand-in knows none of its operations.
             var programs = new[]
             {
-                new { Folder = WebOnline, Exe = "WebOnline.exe", Operations = new[] { "Level1" } },
-                new { Folder = WebTop5, Exe = "WebTop5.exe", Operations = new[] { "Level2" } },
-                new { Folder = CompaniesAndSecurities, Exe = "CompaniesAndSecurities.exe", Operations = new[] { "ListSecurities" } },
-                new { Folder = Financials, Exe = "Financials.exe", Operations = new[] { "BalanceFieldsDescription", "GetAvailableBalances" } },
+                new { Folder = "WebOnline", Exe = "WebOnline.exe", Operations = new[] { "Level1" } },
+                new { Folder = "WebTop5", Exe = "WebTop5.exe", Operations = new[] { "Level2" } },
+                new { Folder = "CompaniesAndSecurities", Exe = "CompaniesAndSecurities.exe", Operations = new[] { "ListSecurities" } },
+                new { Folder = "Financials", Exe = "Financials.exe", Operations = new[] { "BalanceFieldsDescription", "GetAvailableBalances" } },
             };
             foreach (var program in programs)
             {
